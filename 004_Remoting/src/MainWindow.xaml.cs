@@ -1,4 +1,4 @@
-using RemotingObject;
+using Remoting;
 using System;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
@@ -30,7 +30,7 @@ namespace Remoting
             {
                 channel = new HttpClientChannel();
                 ChannelServices.RegisterChannel(channel, false);
-                RemotingObject.RemotingObject remoteObject = (RemotingObject.RemotingObject)Activator.GetObject(typeof(RemotingObject.RemotingObject), adrStr + ":" + portInt + "/Remoting");
+                RemotingObject remoteObject = (RemotingObject)Activator.GetObject(typeof(RemotingObject), adrStr + ":" + portInt + "/Remoting");
                 listBox.Items.Add(remoteObject.Test());
 
                 ChannelServices.UnregisterChannel(channel);
