@@ -23,13 +23,13 @@ namespace Remoting
         {
             string adrStr = Adres.Text;
             if (false == adrStr.StartsWith("http://")) adrStr = "http://" + adrStr;
-            int portInt = Int32.Parse(Port.Text);
 
             HttpClientChannel channel = null;
             try
             {
                 channel = new HttpClientChannel();
                 ChannelServices.RegisterChannel(channel, false);
+                int portInt = Int32.Parse(Port.Text);
                 RemotingObject remoteObject = (RemotingObject)Activator.GetObject(typeof(RemotingObject), adrStr + ":" + portInt + "/Remoting");
                 listBox.Items.Add(remoteObject.Test());
 
