@@ -14,9 +14,7 @@ namespace Remoting
         public string Test()
         {
             // Fixed reply lets callers confirm the remote channel works.
-            string reVal = "Hello Remoting!";
-
-            return reVal;
+            return "Hello Remoting!";
         }
     }
 }
