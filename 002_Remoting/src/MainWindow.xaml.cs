@@ -26,7 +26,7 @@ namespace Remoting
                 ChannelServices.RegisterChannel(serwerChanel, false);
                 RemotingConfiguration.RegisterWellKnownServiceType(typeof(RemotingObject), "Remoting", WellKnownObjectMode.SingleCall);
 
-                textBox1.Text = ("Serwer oczekuje...");
+                textBox1.Text = "Serwer oczekuje...";
             }
             catch (Exception ee)
             {
